@@ -4,11 +4,12 @@ using System.Collections.Generic;
 namespace Sybase.PowerBuilder {
 	/// <summary>
 	/// A one-dimensional PB array, indexed from its lower bound (1 unless given) and grown by
-	/// writing past its end. Null flags the array as null, which is not the same as empty.
+	/// writing past its end. Its elements are objects, so a reader casts each to its PB type. Null
+	/// flags the array as null, which is not the same as empty.
 	/// </summary>
-	public class PBArray<T>
+	public class PBArray
 	{
-		private readonly List<T> items = new List<T>();
+		private readonly List<object> items = new List<object>();
 		private readonly int lowerBound;
 
 		public bool Null { get; set; }
@@ -19,12 +20,12 @@ namespace Sybase.PowerBuilder {
 
 		public int GetLowerBound(int dimension) { return lowerBound; }
 
-		public T this[int index]
+		public object this[int index]
 		{
 			get { return items[index - lowerBound]; }
 			set
 			{
-				while (items.Count <= index - lowerBound) items.Add(default(T));
+				while (items.Count <= index - lowerBound) items.Add(null);
 				items[index - lowerBound] = value;
 			}
 		}

@@ -73,11 +73,11 @@ namespace torlato {
 			c__bulk_action_complete written = bulk_action_complete.ToPB(webService, sent);
 
 			Assert.Equal(1, written.action_id.GetLowerBound(1));
-			Assert.Equal(11, (int) written.action_id[1]);
-			Assert.Equal(12, (int) written.action_id[2]);
+			Assert.Equal(11, (int) (PBLong) written.action_id[1]);
+			Assert.Equal(12, (int) (PBLong) written.action_id[2]);
 
 			c__bulk_action_complete zeroBased = new c__bulk_action_complete();
-			zeroBased.action_id = new PBArray<PBLong>(0);
+			zeroBased.action_id = new PBArray(0);
 			zeroBased.action_id[0] = (PBLong) 31;
 			zeroBased.action_id[1] = (PBLong) 32;
 
